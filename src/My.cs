@@ -533,6 +533,9 @@ namespace MyModule {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.7.1")]
     public delegate void Callback_MyServer_getMyState(MyState ret);
     [System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.7.1")]
+    public interface MyServer : Ice.Object, MyServerOperations_ {
+    }
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.7.1")]
     public interface MyServerOperations_ {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.7.1")]
         MyState getMyState(int uid, Ice.Current current = null);
