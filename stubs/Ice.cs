@@ -169,7 +169,10 @@ namespace Ice {
                 try {
                     client.Connect(host, port);
                     client.GetStream().Write(request.finished());
-                    reply = new InputStream(new System.IO.MemoryStream(readToEnd(client.GetStream())));
+                    System.IO.MemoryStream replyBytes = new System.IO.MemoryStream();
+                    client.GetStream().CopyTo(replyBytes);
+                    replyBytes.Position = 0;
+                    reply = new InputStream(replyBytes);
                 } catch (System.Exception ex) when (ex is System.Net.Sockets.SocketException || ex is System.IO.IOException) {
                     throw new Exception("call to " + operation + " on tcp -h " + host + " -p " + port + " failed: " + ex.Message, ex);
                 }
@@ -184,11 +187,6 @@ namespace Ice {
             default:
                 throw new Exception(reply.reader.ReadString());
             }
-        }
-        private static byte[] readToEnd(System.IO.Stream stream) {
-            System.IO.MemoryStream bytes = new System.IO.MemoryStream();
-            stream.CopyTo(bytes);
-            return bytes.ToArray();
         }
     }
     public struct OptionalContext {
