@@ -3,7 +3,7 @@ public class IceTester : UnityEngine.MonoBehaviour {
     public IceTester() {
     }
     private void Start() {
-        Ice.Communicator communicator = Ice.Util.initialize();
+        using Ice.Communicator communicator = Ice.Util.initialize();
         Ice.ObjectPrx proxy = communicator.stringToProxy(proxyString);
         MyModule.MyServerPrx server;
         try {

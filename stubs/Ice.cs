@@ -32,7 +32,7 @@ namespace Ice {
     public struct Identity {
         public string name;
     }
-    public class Communicator {
+    public class Communicator : System.IDisposable {
         public ObjectPrx stringToProxy(string str) {
             int colon = str.IndexOf(':');
             if (colon < 0) {
@@ -49,6 +49,9 @@ namespace Ice {
         public void waitForShutdown() {
             // Nothing here shuts a communicator down: a server runs until its process ends.
             System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
+        }
+        public void Dispose() {
+            // Ice destroys the communicator here. This stand-in keeps no connection or thread for a client: each call opens and closes its own.
         }
     }
     public class ObjectAdapter {
