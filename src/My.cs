@@ -1,7 +1,5 @@
 public class IceTester : UnityEngine.MonoBehaviour {
     public string proxyString = "Test: tcp -h localhost -p 10000";
-    public IceTester() {
-    }
     private void Start() {
         using Ice.Communicator communicator = Ice.Util.initialize();
         Ice.ObjectPrx proxy = communicator.stringToProxy(proxyString);
@@ -9,13 +7,13 @@ public class IceTester : UnityEngine.MonoBehaviour {
         try {
             server = MyModule.MyServerPrxHelper.checkedCast(proxy);
         } catch (Ice.Exception ex) {
-            UnityEngine.Debug.LogError(string.Concat("Connect failed with Ice exception '", ex, "'."));
+            UnityEngine.Debug.LogError("Connect failed with Ice exception '" + ex + "'.");
             return;
         }
         if (server == null) {
             UnityEngine.Debug.LogError("null proxy.");
         } else {
-            MyModule.MyState state = server.getMyState(0, default(Ice.OptionalContext));
+            MyModule.MyState state = server.getMyState(0);
         }
     }
     private void Update() {
