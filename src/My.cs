@@ -92,8 +92,7 @@ namespace MyModule {
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.7.1")]
         public static RowVec4 ice_read(Ice.InputStream istr) {
-            RowVec4 v;
-            v = default(RowVec4);
+            RowVec4 v = default(RowVec4);
             v.ice_readMembers(istr);
             return v;
         }
@@ -116,9 +115,9 @@ namespace MyModule {
         public override int GetHashCode() {
             int hash = 5381;
             IceInternal.HashUtil.hashAdd(ref hash, "::MyModule::Mtx3x4");
-            IceInternal.HashUtil.hashAdd(ref hash, (object)r0);
-            IceInternal.HashUtil.hashAdd(ref hash, (object)r1);
-            IceInternal.HashUtil.hashAdd(ref hash, (object)r2);
+            IceInternal.HashUtil.hashAdd(ref hash, r0);
+            IceInternal.HashUtil.hashAdd(ref hash, r1);
+            IceInternal.HashUtil.hashAdd(ref hash, r2);
             return hash;
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.7.1")]
@@ -162,8 +161,7 @@ namespace MyModule {
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.7.1")]
         public static Mtx3x4 ice_read(Ice.InputStream istr) {
-            Mtx3x4 v;
-            v = default(Mtx3x4);
+            Mtx3x4 v = default(Mtx3x4);
             v.ice_readMembers(istr);
             return v;
         }
@@ -224,8 +222,7 @@ namespace MyModule {
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.7.1")]
         public static TimeStamp ice_read(Ice.InputStream istr) {
-            TimeStamp v;
-            v = default(TimeStamp);
+            TimeStamp v = default(TimeStamp);
             v.ice_readMembers(istr);
             return v;
         }
@@ -253,8 +250,8 @@ namespace MyModule {
             IceInternal.HashUtil.hashAdd(ref hash, "::MyModule::MyState");
             IceInternal.HashUtil.hashAdd(ref hash, uid);
             IceInternal.HashUtil.hashAdd(ref hash, flag);
-            IceInternal.HashUtil.hashAdd(ref hash, (object)mtx);
-            IceInternal.HashUtil.hashAdd(ref hash, (object)time);
+            IceInternal.HashUtil.hashAdd(ref hash, mtx);
+            IceInternal.HashUtil.hashAdd(ref hash, time);
             return hash;
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.7.1")]
@@ -302,8 +299,7 @@ namespace MyModule {
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("slice2cs", "3.7.1")]
         public static MyState ice_read(Ice.InputStream istr) {
-            MyState v;
-            v = default(MyState);
+            MyState v = default(MyState);
             v.ice_readMembers(istr);
             return v;
         }
@@ -346,8 +342,7 @@ namespace MyModule {
                 },
                 null,
                 (Ice.InputStream istr) => {
-                    MyState ret;
-                    ret = default(MyState);
+                    MyState ret = default(MyState);
                     ret.ice_readMembers(istr);
                     return ret;
                 });
