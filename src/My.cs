@@ -378,7 +378,7 @@ namespace MyModule {
                 return null;
             } else {
                 MyServerPrx result = b as MyServerPrx;
-                if (result == null) if (b.ice_isA(ice_staticId(), default(Ice.OptionalContext))) {
+                if (result == null && b.ice_isA(ice_staticId())) {
                     MyServerPrxHelper helper = new MyServerPrxHelper();
                     helper.iceCopyFrom(b);
                     result = helper;
@@ -405,7 +405,7 @@ namespace MyModule {
             } else {
                 Ice.ObjectPrx bb = b.ice_facet(f);
                 try {
-                    if (bb.ice_isA(ice_staticId(), default(Ice.OptionalContext))) {
+                    if (bb.ice_isA(ice_staticId())) {
                         MyServerPrxHelper helper = new MyServerPrxHelper();
                         helper.iceCopyFrom(bb);
                         return helper;
